@@ -1,0 +1,11 @@
+namespace Articy.Project_Of_Death
+{
+	/// <summary>
+	/// Whether a location element can be selected.
+	/// </summary>
+	public enum SelectabilityModes
+	{
+		Unselectable,
+		Selectable
+	}
+}

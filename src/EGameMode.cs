@@ -1,0 +1,7 @@
+/// <summary>
+/// Separates the full game build from the demo build.
+/// </summary>
+public enum EGameMode {
+    RELEASE,
+    DEMO
+}
