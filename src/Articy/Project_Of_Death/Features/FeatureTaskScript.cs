@@ -1,3 +1,5 @@
+using Articy.Unity;
+
 namespace Articy.Project_Of_Death.Features
 {
     /// <summary>
