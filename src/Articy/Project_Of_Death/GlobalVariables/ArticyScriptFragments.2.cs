@@ -594,7 +594,7 @@ namespace Articy.Project_Of_Death.GlobalVariables
 
         public void Script_0x10000000000DC67Text(ArticyGlobalVariables aGlobalVariablesState, Articy.Unity.IBaseScriptMethodProvider aMethodProvider)
         {
-            aGlobalVariablesState.shop.keeper_story_radio_done = true;
+            aGlobalVariablesState.shop.keeper_story_bowtie_done = true;
         }
 
         public void Script_0x10000000000DC6FText(ArticyGlobalVariables aGlobalVariablesState, Articy.Unity.IBaseScriptMethodProvider aMethodProvider)
@@ -653,7 +653,7 @@ namespace Articy.Project_Of_Death.GlobalVariables
         }
 
         /// <summary>
-        /// Second setter for the radio story flag. It has the same effect as the first one.
+        /// Setter for the radio story flag.
         /// </summary>
         public void Script_0x1000000000098A2Text(ArticyGlobalVariables aGlobalVariablesState, Articy.Unity.IBaseScriptMethodProvider aMethodProvider)
         {

@@ -176,24 +176,22 @@ namespace Articy.Project_Of_Death.GlobalVariables
 
         public bool Script_0x100000000006DA5dialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // This condition reads rep.ecology, not a health value, so the health warning becomes
-            // eligible at the same threshold and days as the ecology warning. Only the done flags
-            // differ between the two.
-            return ((((aGlobalVariablesState.rep.ecology <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_health_done) && (aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building));;
+            // The health warning uses the ecology warning's threshold and days on rep.health.
+            return ((((aGlobalVariablesState.rep.health <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_health_done) && (aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building));;
         }
 
         public bool Script_0x100000000006DABdialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // Uses the same ecology threshold and day limit. Unlike the warnings around it, this
+            // Uses the same threshold and day limit on rep.peace. Unlike the warnings around it, this
             // condition does not read the has-left flag, so the has-left state does not block it.
-            return ((((aGlobalVariablesState.rep.ecology <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_peace_done) && aGlobalVariablesState.mirror.conscience_hello_done);;
+            return ((((aGlobalVariablesState.rep.peace <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_peace_done) && aGlobalVariablesState.mirror.conscience_hello_done);;
         }
 
         public bool Script_0x100000000006DB1dialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // The prosperity warning also reads rep.ecology against -300 and day 15 or earlier. It
+            // The prosperity warning reads rep.prosperity against -300 and day 15 or earlier. It
             // needs the hello flag set and the has-left flag clear.
-            return ((((aGlobalVariablesState.rep.ecology <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_prosperity_done) && (aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building));;
+            return ((((aGlobalVariablesState.rep.prosperity <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_prosperity_done) && (aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building));;
         }
 
         public bool Script_0x100000000010790dialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
