@@ -21,22 +21,6 @@ namespace Articy.Project_Of_Death.Tests
             return aType.GetProperties().Where(p => p.CanWrite && p.DeclaringType != typeof(ArticyObject));
         }
 
-        private static object Sample(Type aType)
-        {
-            if (aType == typeof(string)) return "value";
-            if (aType == typeof(float)) return 2.5f;
-            if (aType == typeof(int)) return 3;
-            if (aType == typeof(uint)) return 4u;
-            if (aType == typeof(bool)) return true;
-            if (aType.IsEnum) return Enum.GetValues(aType).GetValue(1);
-            if (aType == typeof(Color)) return new Color(0.1f, 0.2f, 0.3f, 1f);
-            if (aType == typeof(Vector2)) return new Vector2(1f, 2f);
-            if (aType == typeof(Rect)) return new Rect(1f, 2f, 3f, 4f);
-            if (aType == typeof(ArticyObject)) return new UserFolder();
-            if (aType == typeof(ArticyScriptInstruction)) return new ArticyScriptInstruction(1);
-            return Activator.CreateInstance(aType);
-        }
-
         [Theory]
         [MemberData(nameof(FlowObjectTypes))]
         public void PropertiesAreSetAndReadByNameAndOtherNamesGoToTheBase(Type aType)
@@ -45,7 +29,7 @@ namespace Articy.Project_Of_Death.Tests
             ArticyObject target = (ArticyObject)Activator.CreateInstance(aType);
             foreach (PropertyInfo property in Listed(aType))
             {
-                object value = Sample(property.PropertyType);
+                object value = Story.Sample(property.PropertyType);
                 target.setProp(property.Name, value);
                 Assert.Equal(value, property.GetValue(target));
                 Assert.Equal(value, target.getProp(property.Name).Value);
@@ -70,7 +54,7 @@ namespace Articy.Project_Of_Death.Tests
                 foreach (PropertyInfo property in Listed(aType))
                 {
                     object old = property.GetValue(target);
-                    object value = Sample(property.PropertyType);
+                    object value = Story.Sample(property.PropertyType);
                     property.SetValue(target, value);
                     var report = reports.Last();
                     Assert.Equal((target.Id, target.InstanceId, property.Name), (report.Item1, report.Item2, report.Item3));

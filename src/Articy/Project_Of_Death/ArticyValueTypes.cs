@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Articy.Unity;
+using Articy.Project_Of_Death.Templates;
 
 namespace Articy.Project_Of_Death
 {
 	/// <summary>
-	/// Serializable list values of this project's pin, connection and anchor types. Each list
-	/// starts empty.
+	/// Serializable values of this project's types. Each list starts empty.
 	/// </summary>
 	[Serializable]
 	public class ArticyValueListInputPin : ArticyValue<List<InputPin>>
@@ -30,5 +30,10 @@ namespace Articy.Project_Of_Death
 	public class ArticyValueListLocationAnchor : ArticyValue<List<LocationAnchor>>
 	{
 		public ArticyValueListLocationAnchor() : base(new List<LocationAnchor>()) { }
+	}
+
+	[Serializable]
+	public class ArticyValuetemplate_profileTemplate : ArticyValue<template_profileTemplate>
+	{
 	}
 }
