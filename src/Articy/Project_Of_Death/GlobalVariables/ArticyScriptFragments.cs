@@ -182,9 +182,9 @@ namespace Articy.Project_Of_Death.GlobalVariables
 
         public bool Script_0x100000000006DABdialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // Uses the same threshold and day limit on rep.peace. Unlike the warnings around it, this
-            // condition does not read the has-left flag, so the has-left state does not block it.
-            return ((((aGlobalVariablesState.rep.peace <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_peace_done) && aGlobalVariablesState.mirror.conscience_hello_done);;
+            // Uses the same threshold and day limit on rep.peace, with the hello flag set and the
+            // has-left flag clear like the warnings around it.
+            return ((((aGlobalVariablesState.rep.peace <= -300) && (aGlobalVariablesState.day.current_count <= 15)) && !aGlobalVariablesState.mirror.conscience_warning_peace_done) && aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building);;
         }
 
         public bool Script_0x100000000006DB1dialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
@@ -208,15 +208,15 @@ namespace Articy.Project_Of_Death.GlobalVariables
 
         public bool Script_0x10000000001095Edialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // The peace failure check tests only the has-left flag and does not read the hello
-            // flag. A run that never set hello can still pass it.
-            return ((((aGlobalVariablesState.day.current_count == 21) && aGlobalVariablesState.profile.evil_peace_trigger) && !aGlobalVariablesState.mirror.conscience_failure_peace_done) && !aGlobalVariablesState.mirror.conscience_has_left_the_building);;
+            // The peace failure check, like its siblings, needs the hello flag set and the has-left
+            // flag clear.
+            return ((((aGlobalVariablesState.day.current_count == 21) && aGlobalVariablesState.profile.evil_peace_trigger) && !aGlobalVariablesState.mirror.conscience_failure_peace_done) && aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building);;
         }
 
         public bool Script_0x100000000010AC2dialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
         {
-            // The health failure check tests the hello flag but does not read the has-left flag.
-            return ((((aGlobalVariablesState.day.current_count == 21) && aGlobalVariablesState.profile.evil_health_trigger) && !aGlobalVariablesState.mirror.conscience_failure_health_done) && aGlobalVariablesState.mirror.conscience_hello_done);;
+            // The health failure check tests the hello flag and the has-left flag.
+            return ((((aGlobalVariablesState.day.current_count == 21) && aGlobalVariablesState.profile.evil_health_trigger) && !aGlobalVariablesState.mirror.conscience_failure_health_done) && aGlobalVariablesState.mirror.conscience_hello_done && !aGlobalVariablesState.mirror.conscience_has_left_the_building);;
         }
 
         public bool Script_0x100000000010BEEdialogue_appearance_checkFeaturedialogue_appearance_condition(ArticyGlobalVariables aGlobalVariablesState, IBaseScriptMethodProvider aMethodProvider)
