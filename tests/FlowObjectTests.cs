@@ -58,12 +58,7 @@ namespace Articy.Project_Of_Death.Tests
                     property.SetValue(target, value);
                     var report = reports.Last();
                     Assert.Equal((target.Id, target.InstanceId, property.Name), (report.Item1, report.Item2, report.Item3));
-                    Assert.Equal(value, report.Item5);
-                    // A value held in a wrapper is read back after the wrapper has changed.
-                    if (property.PropertyType.IsValueType)
-                    {
-                        Assert.Equal(old, report.Item4);
-                    }
+                    Assert.Equal((old, value), (report.Item4, report.Item5));
                 }
             }
             finally

@@ -114,16 +114,17 @@ namespace Articy.Project_Of_Death.Tests
             Articy.Unity.Interfaces.IPropertyProvider feature = (Articy.Unity.Interfaces.IPropertyProvider)Activator.CreateInstance(aType);
             aType.GetProperty("OwnerId").SetValue(feature, 0x100000000000157UL);
             aType.GetProperty("OwnerInstanceId").SetValue(feature, 3u);
-            var reports = new List<(ulong, uint, string, object)>();
-            Action<ulong, uint, string, object, object> listener = (id, instance, name, old, now) => reports.Add((id, instance, name, now));
+            var reports = new List<(ulong, uint, string, object, object)>();
+            Action<ulong, uint, string, object, object> listener = (id, instance, name, old, now) => reports.Add((id, instance, name, old, now));
             ArticyDatabase.ObjectNotifications.Changed += listener;
             try
             {
                 foreach (PropertyInfo property in aType.GetProperties().Where(p => p.CanWrite && !p.Name.StartsWith("Owner")))
                 {
+                    object old = property.GetValue(feature);
                     object value = Story.Sample(property.PropertyType);
                     property.SetValue(feature, value);
-                    Assert.Equal((0x100000000000157UL, 3u, aFeature + "." + property.Name, value), reports.Last());
+                    Assert.Equal((0x100000000000157UL, 3u, aFeature + "." + property.Name, old, value), reports.Last());
 
                     value = Story.Sample(property.PropertyType);
                     feature.setProp(property.Name, value);

@@ -84,12 +84,12 @@ namespace Articy.Project_Of_Death
 		/**
 		 * Gets or sets the value of the property Anchors
 		 */
-		public List<Articy.Project_Of_Death.LocationAnchor> Anchors { get { return mAnchors.GetValue(); } set { var oldValue = mAnchors; mAnchors.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Anchors", oldValue.GetValue(), mAnchors.GetValue());  } }
+		public List<Articy.Project_Of_Death.LocationAnchor> Anchors { get { return mAnchors.GetValue(); } set { var oldValue = mAnchors.GetValue(); mAnchors.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Anchors", oldValue, mAnchors.GetValue());  } }
 				
 		/**
 		 * Gets or sets the value of the property Vertices
 		 */
-		public List<UnityEngine.Vector2> Vertices { get { return mVertices.GetValue(); } set { var oldValue = mVertices; mVertices.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Vertices", oldValue.GetValue(), mVertices.GetValue());  } }
+		public List<UnityEngine.Vector2> Vertices { get { return mVertices.GetValue(); } set { var oldValue = mVertices.GetValue(); mVertices.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Vertices", oldValue, mVertices.GetValue());  } }
 				
 		/**
 		 * Gets or sets the value of the property Transform
@@ -179,7 +179,7 @@ namespace Articy.Project_Of_Death
 		/**
 		 * Gets or sets the value of the property ImageAsset
 		 */
-		public Articy.Unity.ArticyObject ImageAsset { get { return mImageAsset.GetValue(); } set { var oldValue = mImageAsset; mImageAsset.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "ImageAsset", oldValue.GetValue(), mImageAsset.GetValue());  } }
+		public Articy.Unity.ArticyObject ImageAsset { get { return mImageAsset.GetValue(); } set { var oldValue = mImageAsset.GetValue(); mImageAsset.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "ImageAsset", oldValue, mImageAsset.GetValue());  } }
 				
 		/**
 		 * Gets or sets the value of the property CachedImageWidth

@@ -91,11 +91,10 @@ namespace Articy.Project_Of_Death
         	}
             set
             {
-        		// lOldValue refers to the same wrapper that SetValue writes into, so the old list
-        		// reported below may already be the new one.
-        		var lOldValue = mAttachments;
+        		// The old list is read out of the wrapper before SetValue replaces it.
+        		var lOldValue = mAttachments.GetValue();
                 mAttachments.SetValue(value);
-        		ArticyDatabase.ObjectNotifications.ReportChanged(Id , InstanceId, "Attachments", lOldValue.GetValue(), mAttachments.GetValue());
+        		ArticyDatabase.ObjectNotifications.ReportChanged(Id , InstanceId, "Attachments", lOldValue, mAttachments.GetValue());
             }
         }
         

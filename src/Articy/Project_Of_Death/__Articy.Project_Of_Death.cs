@@ -29,13 +29,13 @@ namespace Articy.Project_Of_Death
 			get => mInputPins.GetValue();
 			// The change is reported under the name "InputPins", which is the same key that
 			// setProp and getProp use.
-			set { var _oldValue = mInputPins; mInputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "InputPins", _oldValue.GetValue(), mInputPins.GetValue()); }
+			set { var _oldValue = mInputPins.GetValue(); mInputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "InputPins", _oldValue, mInputPins.GetValue()); }
 		}
 
 		public List<OutputPin> OutputPins
 		{
 			get => mOutputPins.GetValue();
-			set { var _oldValue = mOutputPins; mOutputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "OutputPins", _oldValue.GetValue(), mOutputPins.GetValue()); }
+			set { var _oldValue = mOutputPins.GetValue(); mOutputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "OutputPins", _oldValue, mOutputPins.GetValue()); }
 		}
 
 		/// <summary>
@@ -593,9 +593,8 @@ namespace Articy.Project_Of_Death
 		public ArticyScriptInstruction Expression
 		{
 			get { return this.mExpression.GetValue(); }
-			// The change is reported with the values read back through the wrapper after SetValue
-			// has run.
-			set { var _oldValue = this.mExpression; this.mExpression.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Expression", _oldValue.GetValue(), this.mExpression.GetValue()); }
+			// The old script is read out of the wrapper before SetValue replaces it.
+			set { var _oldValue = this.mExpression.GetValue(); this.mExpression.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "Expression", _oldValue, this.mExpression.GetValue()); }
 		}
 
 		#endregion
@@ -624,13 +623,13 @@ namespace Articy.Project_Of_Death
 		public List<InputPin> InputPins
 		{
 			get => mInputPins.GetValue();
-			set { var _oldValue = mInputPins; mInputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "InputPins", _oldValue.GetValue(), mInputPins.GetValue()); }
+			set { var _oldValue = mInputPins.GetValue(); mInputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "InputPins", _oldValue, mInputPins.GetValue()); }
 		}
 
 		public List<OutputPin> OutputPins
 		{
 			get => mOutputPins.GetValue();
-			set { var _oldValue = mOutputPins; mOutputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "OutputPins", _oldValue.GetValue(), mOutputPins.GetValue()); }
+			set { var _oldValue = mOutputPins.GetValue(); mOutputPins.SetValue(value); ArticyDatabase.ObjectNotifications.ReportChanged(Id, InstanceId, "OutputPins", _oldValue, mOutputPins.GetValue()); }
 		}
 
 		public List<IInputPin> GetInputPins() { return InputPins.Cast<IInputPin>().ToList(); }

@@ -239,11 +239,10 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                // wasWrapper points to the same wrapper object as the field, not to a copy. Its
-                // value is read again after SetValue.
-                global::Articy.Unity.ArticyValueArticyScriptInstruction wasWrapper = this.mprofile_death_instruction;
+                // The old value is read out of the wrapper before SetValue replaces it.
+                global::Articy.Unity.ArticyScriptInstruction was = this.mprofile_death_instruction.GetValue();
                 this.mprofile_death_instruction.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_instruction", wasWrapper.GetValue(), this.mprofile_death_instruction.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_instruction", was, this.mprofile_death_instruction.GetValue());
             }
         }
         
@@ -363,9 +362,9 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                global::Articy.Unity.ArticyValueArticyModelList wasWrapper = this.mprofile_death_disabler;
+                global::System.Collections.Generic.List<global::Articy.Unity.ArticyObject> was = this.mprofile_death_disabler.GetValue();
                 this.mprofile_death_disabler.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_disabler", wasWrapper.GetValue(), this.mprofile_death_disabler.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_disabler", was, this.mprofile_death_disabler.GetValue());
             }
         }
         
@@ -377,9 +376,9 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                global::Articy.Unity.ArticyValueArticyModelList wasWrapper = this.mprofile_death_enabler;
+                global::System.Collections.Generic.List<global::Articy.Unity.ArticyObject> was = this.mprofile_death_enabler.GetValue();
                 this.mprofile_death_enabler.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_enabler", wasWrapper.GetValue(), this.mprofile_death_enabler.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_death_data.profile_death_enabler", was, this.mprofile_death_enabler.GetValue());
             }
         }
         
@@ -799,10 +798,10 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                // As in the death feature, the old wrapper is the same object as the field.
-                global::Articy.Unity.ArticyValueArticyScriptInstruction wasWrapper = this.mprofile_spare_instruction;
+                // As in the death feature, the old value is read before SetValue.
+                global::Articy.Unity.ArticyScriptInstruction was = this.mprofile_spare_instruction.GetValue();
                 this.mprofile_spare_instruction.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_instruction", wasWrapper.GetValue(), this.mprofile_spare_instruction.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_instruction", was, this.mprofile_spare_instruction.GetValue());
             }
         }
         
@@ -917,9 +916,9 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                global::Articy.Unity.ArticyValueArticyModelList wasWrapper = this.mprofile_spare_enabler;
+                global::System.Collections.Generic.List<global::Articy.Unity.ArticyObject> was = this.mprofile_spare_enabler.GetValue();
                 this.mprofile_spare_enabler.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_enabler", wasWrapper.GetValue(), this.mprofile_spare_enabler.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_enabler", was, this.mprofile_spare_enabler.GetValue());
             }
         }
         
@@ -931,9 +930,9 @@ namespace Articy.Project_Of_Death.Features
             }
             set
             {
-                global::Articy.Unity.ArticyValueArticyModelList wasWrapper = this.mprofile_spare_disabler;
+                global::System.Collections.Generic.List<global::Articy.Unity.ArticyObject> was = this.mprofile_spare_disabler.GetValue();
                 this.mprofile_spare_disabler.SetValue(value);
-                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_disabler", wasWrapper.GetValue(), this.mprofile_spare_disabler.GetValue());
+                global::Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(this.OwnerId, this.OwnerInstanceId, "profile_spare_data.profile_spare_disabler", was, this.mprofile_spare_disabler.GetValue());
             }
         }
         

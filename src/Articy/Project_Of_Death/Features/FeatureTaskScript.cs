@@ -102,13 +102,11 @@ namespace Articy.Project_Of_Death.Features
         {
             get {return mtask_death_target_first.GetValue();}
             set {
-                    // This copies a reference to the same ArticyValueArticyObject that SetValue
-                    // then changes in place, so oldValue.GetValue() below is read after the
-                    // change. Whether it still returns the earlier target depends on the wrapper,
-                    // not on this code.
-                    Articy.Unity.ArticyValueArticyObject oldValue = mtask_death_target_first;
+                    // The earlier target is read out of the wrapper before SetValue changes it
+                    // in place.
+                    Articy.Unity.ArticyObject oldValue = mtask_death_target_first.GetValue();
                     mtask_death_target_first.SetValue(value);
-                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_death_target_first", oldValue.GetValue(), mtask_death_target_first.GetValue());
+                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_death_target_first", oldValue, mtask_death_target_first.GetValue());
                 }
         }
 
@@ -116,9 +114,9 @@ namespace Articy.Project_Of_Death.Features
         {
             get {return mtask_death_target_second.GetValue();}
             set {
-                    Articy.Unity.ArticyValueArticyObject oldValue = mtask_death_target_second;
+                    Articy.Unity.ArticyObject oldValue = mtask_death_target_second.GetValue();
                     mtask_death_target_second.SetValue(value);
-                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_death_target_second", oldValue.GetValue(), mtask_death_target_second.GetValue());
+                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_death_target_second", oldValue, mtask_death_target_second.GetValue());
                 }
         }
 
@@ -126,9 +124,9 @@ namespace Articy.Project_Of_Death.Features
         {
             get {return mtask_spare_target_first.GetValue();}
             set {
-                    Articy.Unity.ArticyValueArticyObject oldValue = mtask_spare_target_first;
+                    Articy.Unity.ArticyObject oldValue = mtask_spare_target_first.GetValue();
                     mtask_spare_target_first.SetValue(value);
-                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_spare_target_first", oldValue.GetValue(), mtask_spare_target_first.GetValue());
+                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_spare_target_first", oldValue, mtask_spare_target_first.GetValue());
                 }
         }
 
@@ -146,11 +144,10 @@ namespace Articy.Project_Of_Death.Features
         {
             get {return mtask_daily_profiles.GetValue();}
             set {
-                    // Same in-place pattern as the target slots: oldValue is the wrapper that
-                    // SetValue changes, not a copy of the list.
-                    Articy.Unity.ArticyValueArticyModelList oldValue = mtask_daily_profiles;
+                    // As in the target slots, oldValue is the earlier list, read before SetValue.
+                    System.Collections.Generic.List<Articy.Unity.ArticyObject> oldValue = mtask_daily_profiles.GetValue();
                     mtask_daily_profiles.SetValue(value);
-                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_daily_profiles", oldValue.GetValue(), mtask_daily_profiles.GetValue());
+                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_daily_profiles", oldValue, mtask_daily_profiles.GetValue());
                 }
         }
 
@@ -168,9 +165,9 @@ namespace Articy.Project_Of_Death.Features
         {
             get {return mtask_profile_count.GetValue();}
             set {
-                    Articy.Unity.ArticyValueArticyScriptInstruction oldValue = mtask_profile_count;
+                    Articy.Unity.ArticyScriptInstruction oldValue = mtask_profile_count.GetValue();
                     mtask_profile_count.SetValue(value);
-                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_profile_count", oldValue.GetValue(), mtask_profile_count.GetValue());
+                    Articy.Unity.ArticyDatabase.ObjectNotifications.ReportChanged(OwnerId, OwnerInstanceId, "task.task_profile_count", oldValue, mtask_profile_count.GetValue());
                 }
         }
 
