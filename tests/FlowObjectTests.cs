@@ -115,6 +115,23 @@ namespace Articy.Project_Of_Death.Tests
             Assert.Equal(image.Vertices, clone.Vertices);
             Assert.Equal("{rep.peace}", clone.Unresolved_Text);
             Assert.Same(image.ImageAsset, clone.ImageAsset);
+            Assert.NotSame(image.PreviewImage, clone.PreviewImage);
+        }
+
+        [Fact]
+        public void CloningATextObjectGivesItsOwnPreviewImageAndAttachments()
+        {
+            Story.Start();
+            TextObject text = new TextObject { Text = "{rep.peace}" };
+            text.Attachments.Add(new UserFolder());
+
+            TextObject clone = (TextObject)text.CloneObject(null, null);
+
+            Assert.IsType<PreviewImage>(clone.PreviewImage);
+            Assert.NotSame(text.PreviewImage, clone.PreviewImage);
+            Assert.NotSame(text.Attachments, clone.Attachments);
+            Assert.Same(text.Attachments[0], Assert.Single(clone.Attachments));
+            Assert.Equal("{rep.peace}", clone.Unresolved_Text);
         }
 
         [Fact]

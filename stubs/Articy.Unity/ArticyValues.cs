@@ -93,8 +93,15 @@ namespace Articy.Unity
     /// The preview image of an object.
     /// </summary>
     [Serializable]
-    public class PreviewImage
+    public class PreviewImage : IObjectCloning
     {
+        /// <summary>
+        /// A new image with the same settings.
+        /// </summary>
+        public object CloneObject(object aParent, ArticyObject aFirstClassParent)
+        {
+            return MemberwiseClone();
+        }
     }
 
     /// <summary>

@@ -220,7 +220,7 @@ namespace Articy.Project_Of_Death
 			// The raw string is copied so the clone keeps its own markup and resolves it itself;
 			// assigning DisplayName here would store text already resolved against this object.
 			clone.DisplayName = this.Unresolved_DisplayName;
-			clone.PreviewImage = PreviewImage;
+			clone.PreviewImage = (PreviewImage)PreviewImage?.CloneObject(clone, aFirstClassParent);
 			// Anchors are cloned one by one through CloneObject so the clone's list shares no
 			// LocationAnchor instances with this one; editing an anchor on either side then leaves
 			// the other alone.

@@ -270,9 +270,9 @@ namespace Articy.Project_Of_Death
             // through the property setter, so no change report is raised for them.
             mAttachments.CustomClone(clone.mAttachments);
             
-            		// The clone receives the same PreviewImage reference, so both objects share
-            		// one image instance.
-            		clone.PreviewImage = PreviewImage;
+            		// The clone receives its own copy of the PreviewImage, so changing the image
+            		// of one object leaves the other alone.
+            		clone.PreviewImage = (PreviewImage)PreviewImage?.CloneObject(clone, aFirstClassParent);
         		
             
         		clone.Color = Color;
