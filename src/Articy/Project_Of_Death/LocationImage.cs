@@ -369,9 +369,8 @@ namespace Articy.Project_Of_Death
 			else
 			if (aProperty == "ShortId")
 			{
-				// A direct unboxing cast accepts only a boxed uint; a boxed int, even if positive,
-				// throws InvalidCastException.
-				ShortId = (uint)aValue;
+				// Like the other numbers, ShortId is converted, so a boxed int works too.
+				ShortId = Convert.ToUInt32(aValue);
 			}
 			else
 			if (aProperty == "Visibility")

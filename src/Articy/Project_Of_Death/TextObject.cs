@@ -410,9 +410,8 @@ namespace Articy.Project_Of_Death
         
             			if (aProperty == "ShortId")
             			{
-            				// Unboxing only works on a boxed uint; a boxed int such as 5 throws
-            				// InvalidCastException rather than converting.
-            				ShortId = (uint)(aValue);
+            				// Convert.ToUInt32 takes any number, such as a boxed int 5 from a script.
+            				ShortId = Convert.ToUInt32(aValue);
             				return;
             			}
             ;

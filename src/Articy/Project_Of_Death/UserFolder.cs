@@ -186,9 +186,9 @@ namespace Articy.Project_Of_Death
         
             			if (aProperty == "ShortId")
             			{
-            				// Unboxing requires a boxed uint exactly; a boxed int or long throws
-            				// InvalidCastException, and null throws too.
-            				ShortId = (uint)(aValue);
+            				// Convert.ToUInt32 takes any number, such as a boxed int or long, and
+            				// turns null into 0.
+            				ShortId = Convert.ToUInt32(aValue);
             				return;
             			}
             ;

@@ -237,9 +237,8 @@ namespace Articy.Project_Of_Death
 					return;
 
 				case "ShortId":
-					// This unboxes, so the boxed value must be exactly a uint. A boxed int, for
-					// example, throws InvalidCastException.
-					this.ShortId = (uint)aValue;
+					// Converted, so a boxed int works as well as a uint.
+					this.ShortId = Convert.ToUInt32(aValue);
 					return;
 
 				case "InputPins":
@@ -737,8 +736,8 @@ namespace Articy.Project_Of_Death
 					return;
 
 				case "ShortId":
-					// This unboxes, so the boxed value must be exactly a uint.
-					this.ShortId = (uint)aValue;
+					// Converted, so a boxed int works as well as a uint.
+					this.ShortId = Convert.ToUInt32(aValue);
 					return;
 
 				case "Expression":
