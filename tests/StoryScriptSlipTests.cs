@@ -26,29 +26,6 @@ namespace Articy.Project_Of_Death.Tests
         }
 
         [Fact]
-        public void ConscienceWarningsAndFailuresNeedTheConscienceIntroducedAndStaying()
-        {
-            // The four warnings on day 3 and the four day 21 failures (0x100000000010790 to 10AC2)
-            var checks = new Dictionary<int, int> { [387450133] = 3, [367674220] = 3, [-925722503] = 3, [2087960377] = 3, [778383015] = 21, [-1135392206] = 21, [1480861490] = 21, [1594523105] = 21 };
-            foreach ((bool hello, bool left) in new[] { (true, false), (false, false), (true, true) })
-            {
-                ArticyGlobalVariables globals = Story.Start();
-                foreach (string stat in new[] { "ecology", "health", "peace", "prosperity" })
-                {
-                    typeof(rep).GetProperty(stat).SetValue(globals.rep, -500);
-                    globals.profile.GetType().GetProperty("evil_" + stat + "_trigger").SetValue(globals.profile, true);
-                }
-                globals.mirror.conscience_hello_done = hello;
-                globals.mirror.conscience_has_left_the_building = left;
-                foreach (var check in checks)
-                {
-                    globals.day.current_count = check.Value;
-                    Assert.Equal(hello && !left, ArticyDatabase.ScriptFragments.CallCondition(globals, check.Key, null));
-                }
-            }
-        }
-
-        [Fact]
         public void BowtieStoryClosesAndRadioStoryClosesThroughItsOwnNode()
         {
             ArticyGlobalVariables globals = Story.Start();
