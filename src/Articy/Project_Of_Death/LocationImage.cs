@@ -416,7 +416,7 @@ namespace Articy.Project_Of_Death
 			if (aProperty == "ImageAsset")
 			{
 				// The incoming object is mapped to its model representation before being stored.
-				ImageAsset = BaseScriptFragments.ObjectToModelRep((object)aValue);
+				ImageAsset = BaseScriptFragments.ObjectToModelRep(aValue);
 			}
 			else
 			if (aProperty == "CachedImageWidth")
